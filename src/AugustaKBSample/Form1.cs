@@ -9,8 +9,8 @@ namespace AugustaKBSample
     {
         public System.Windows.Forms.Timer POSEndOfSwipeTimer;
 
-        string WebservicesURL = "https://trans.slimcd.com/wswebservices/transact.asmx/ProcessTransaction";
-        string JsonURL = "https://trans.slimcd.com/soft/json/jsonpayment.asp";
+        string WebservicesURL = System.Configuration.ConfigurationManager.AppSettings["WebservicesURL"] ?? "https://trans.slimcd.com/wswebservices/transact.asmx/ProcessTransaction";
+        string JsonURL = System.Configuration.ConfigurationManager.AppSettings["JsonURL"] ?? "https://trans.slimcd.com/soft/json/jsonpayment.asp";
 
         // these credentials and transact & stats URL items are hardcoded here for testing
         string username = "YOUR_USERNAME";
@@ -19,14 +19,15 @@ namespace AugustaKBSample
         Int32 priceid = 74;
         string password = "YOUR_PASSWORD";
         string key = "YOUR_KEY";
-        string transURL = "https://trans.slimcd.com";
-        string statsURL = "https://stats.slimcd.com";
+        string transURL = System.Configuration.ConfigurationManager.AppSettings["transURL"] ?? "https://trans.slimcd.com";
+        string statsURL = System.Configuration.ConfigurationManager.AppSettings["statsURL"] ?? "https://stats.slimcd.com";
 
         bool firsttime = true;
 
         public Form1()
         {
             InitializeComponent();
+            this.webBrowserControl.Url = new Uri(this.statsURL + "/soft/augustasample.asp");
         }
 
         private void Form1_Activated(object sender, EventArgs e)
