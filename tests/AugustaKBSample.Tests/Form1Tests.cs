@@ -1,9 +1,12 @@
 using System;
 using System.Collections.Generic;
+using System.Collections.Specialized;
 using System.Configuration;
 using System.Linq;
+using System.Net;
 using System.Reflection;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
 using SlimCDGateway;
@@ -111,6 +114,7 @@ namespace AugustaKBSample.Tests
             this.Find<TextBox>("txtPOSExpMonth").Text = "12";
             this.Find<TextBox>("txtPOSExpYear").Text = "20" + YY;
             this.AssertSold(this.Submit("tabPOS", "btnPOSSubmit"), "Success", "VISA", "1111");
+            Assert.Equal("", this.Find<RichTextBox>("rtbReceipt").Text);
         }
 
         [Fact]
@@ -126,6 +130,7 @@ namespace AugustaKBSample.Tests
         {
             this.Find<TextBox>("txtPOSCardNumber").Text = "E13C5A0847617390010100105F2403" + YY + "12314F07A0000000031010500B5649534120435245444954950500000080009B02E8009F26081122334455667788";
             this.AssertSold(this.Submit("tabPOS", "btnPOSSubmit"), "Success", "VISA", "0010");
+            Assert.Equal("AID: A0000000031010\nAPPLABEL: VISA CREDIT\nTVR: 0000008000\nTSI: E800\nAC: 1122334455667788\n", this.Find<RichTextBox>("rtbReceipt").Text.Replace("\r", ""));
         }
 
         [Fact]
@@ -173,6 +178,69 @@ namespace AugustaKBSample.Tests
             Assert.Contains("\"gateid\": " + this.Find<TextBox>("txtGateID").Text + ",", shown.Single());
             Assert.Contains("\"cardtype\": \"MC\"", shown[0]);
             Assert.Equal("tabReceipt", this.Find<TabControl>("tabControl1").SelectedTab.Name);
+        }
+    
+        // A sale made at the gateway under the username, for the Receipt Data tab to fetch.
+        private string SoldAtTheGateway(string username, string field, string value)
+        {
+            NameValueCollection request = new NameValueCollection();
+            request["username"] = username;
+            request["password"] = "YOUR_PASSWORD";
+            request["transtype"] = "SALE";
+            request["amount"] = "7.25";
+            request[field] = value;
+            request["expmonth"] = "12";
+            request["expyear"] = YY;
+            return Shop.Gateway.Sell(request).GateId.ToString();
+        }
+
+        [Fact]
+        public void GetReceiptShowsTheReceipt()
+        {
+            string gateid = this.SoldAtTheGateway("YOUR_USERNAME", "cardnumber", "4111111111111112");
+            this.Find<TextBox>("txtGateID").Text = gateid;
+            this.Submit("tabReceipt", "btnGetReceipt");
+            string[] lines = this.Find<RichTextBox>("rtbReceipt").Text.Replace("\r", "").Split('\n');
+            Assert.Equal(new[] { "SALE", "VISA ************1112", "KEYED", "AMOUNT: 7.25", "DECLINED: Invalid card number", "GATEID: " + gateid, "" }, lines.Skip(1));
+            Assert.True(DateTime.Now - DateTime.Parse(lines[0]) < TimeSpan.FromMinutes(1));
+        }
+
+        [Fact]
+        public void GetReceiptFindsNoTransactionOfAnotherMerchantOrAnUnknownGateid()
+        {
+            foreach (string gateid in new[] { this.SoldAtTheGateway("ANOTHER_USERNAME", "cardnumber", "4111111111111111"), "999999" })
+            {
+                this.Find<TextBox>("txtGateID").Text = gateid;
+                this.Submit("tabReceipt", "btnGetReceipt");
+                Assert.Equal("No transaction found for gateid " + gateid, this.Find<RichTextBox>("rtbReceipt").Text.Trim());
+            }
+        }
+
+        [Fact]
+        public void GetEMVReceiptTagsAsXML()
+        {
+            this.Find<TextBox>("txtGateID").Text = this.SoldAtTheGateway("YOUR_USERNAME", "emvtags", "E11B5A0847617390010100105F2403" + YY + "12319F2608A1B2C3D4E5F60718");
+            this.Find<CheckBox>("chkAsXML").Checked = true;
+            this.Submit("tabReceipt", "btnGetEMVReceipt");
+            this.Find<CheckBox>("chkAsXML").Checked = false;
+            Assert.Equal("<emvreceiptdata><AC>A1B2C3D4E5F60718</AC></emvreceiptdata>", Regex.Replace(this.Find<RichTextBox>("rtbReceipt").Text, "\\s", ""));
+        }
+
+        [Fact]
+        public void WebsitePageSells()
+        {
+            string page = (string)typeof(Form1).GetField("statsURL", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(this.form) + "/soft/augustasample.asp";
+            using (WebClient client = new WebClient())
+            {
+                Assert.Contains("<form method=\"post\" action=\"/soft/augustasample.asp\">", client.DownloadString(page));
+                NameValueCollection sale = new NameValueCollection();
+                sale["username"] = "YOUR_USERNAME";
+                sale["password"] = "YOUR_PASSWORD";
+                sale["transtype"] = "SALE";
+                sale["amount"] = "3.00";
+                sale["trackdata"] = ";6011111111111117=" + YY + "12101?";
+                Assert.Matches("<p>Success: Approved</p><p>GateID: [1-9][0-9]*</p>", Encoding.UTF8.GetString(client.UploadValues(page, sale)));
+            }
         }
     }
 }
