@@ -206,6 +206,7 @@ namespace SlimCDGateway
                 "<p><input type=\"submit\" value=\"Sell\"></p></form></body></html>";
         }
 
+        // The reply's fields, answered as JSON, or as XML made from it.
         private static JObject Reply(Sale sale)
         {
             return new JObject(new JProperty("reply", new JObject(

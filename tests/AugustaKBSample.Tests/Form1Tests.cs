@@ -48,7 +48,7 @@ namespace AugustaKBSample.Tests
         }
 
         // Runs the action with the tab selected, until done (if given), and returns the texts of the message
-        // boxes shown meanwhile, which it closes as the user would.
+        // boxes shown meanwhile (Mono's MessageBoxForm keeps it in msgbox_text), which it closes as the user would.
         private List<string> Run(string tab, Action action, Func<bool> done = null)
         {
             List<string> shown = new List<string>();

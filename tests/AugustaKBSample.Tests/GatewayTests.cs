@@ -34,7 +34,9 @@ namespace AugustaKBSample.Tests
             Sale error = this.gateway.Sell(request);
             Assert.Equal("Error", error.Response);
             Assert.Equal(0, error.GateId);
-            Assert.Equal(1, this.gateway.Sell(Keyed("4111111111111111", DateTime.Now)).GateId);
+            Sale sale = this.gateway.Sell(Keyed("4111111111111111", DateTime.Now));
+            Assert.Equal("Success", sale.Response);
+            Assert.Equal(1, sale.GateId);
         }
 
         [Theory]
