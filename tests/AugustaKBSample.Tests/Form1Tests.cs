@@ -183,14 +183,9 @@ namespace AugustaKBSample.Tests
         // A sale made at the gateway under the username, for the Receipt Data tab to fetch.
         private string SoldAtTheGateway(string username, string field, string value)
         {
-            NameValueCollection request = new NameValueCollection();
+            NameValueCollection request = GatewayTests.Keyed("", DateTime.Now.AddYears(3));
             request["username"] = username;
-            request["password"] = "YOUR_PASSWORD";
-            request["transtype"] = "SALE";
-            request["amount"] = "7.25";
             request[field] = value;
-            request["expmonth"] = "12";
-            request["expyear"] = YY;
             return Shop.Gateway.Sell(request).GateId.ToString();
         }
 
@@ -201,7 +196,7 @@ namespace AugustaKBSample.Tests
             this.Find<TextBox>("txtGateID").Text = gateid;
             this.Submit("tabReceipt", "btnGetReceipt");
             string[] lines = this.Find<RichTextBox>("rtbReceipt").Text.Replace("\r", "").Split('\n');
-            Assert.Equal(new[] { "SALE", "VISA ************1112", "KEYED", "AMOUNT: 7.25", "DECLINED: Invalid card number", "GATEID: " + gateid, "" }, lines.Skip(1));
+            Assert.Equal(new[] { "SALE", "VISA ************1112", "KEYED", "AMOUNT: 12.50", "DECLINED: Invalid card number", "GATEID: " + gateid, "" }, lines.Skip(1));
             Assert.True(DateTime.Now - DateTime.Parse(lines[0]) < TimeSpan.FromMinutes(1));
         }
 

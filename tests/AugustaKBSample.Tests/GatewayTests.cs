@@ -9,7 +9,7 @@ namespace AugustaKBSample.Tests
     {
         private readonly Gateway gateway = new Gateway();
 
-        private static NameValueCollection Keyed(string cardnumber, DateTime expiry)
+        internal static NameValueCollection Keyed(string cardnumber, DateTime expiry)
         {
             NameValueCollection request = new NameValueCollection();
             request["username"] = "merchant";
