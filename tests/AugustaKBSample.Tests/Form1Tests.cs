@@ -133,14 +133,16 @@ namespace AugustaKBSample.Tests
             Assert.Equal("AID: A0000000031010\nAPPLABEL: VISA CREDIT\nTVR: 0000008000\nTSI: E800\nAC: 1122334455667788\n", this.Find<RichTextBox>("rtbReceipt").Text.Replace("\r", ""));
         }
 
-        [Fact]
-        public void POSShowsTheReadersErrorAndPostsNothing()
+        // A chip error is submitted by the end-of-swipe timer, as is a 12-character DFEE25 status.
+        [Theory]
+        [InlineData("DFEF6102F220", "Insert Card again")]
+        [InlineData("DFEE25025009", "Card Rejected")]
+        public void POSShowsTheReadersErrorAndPostsNothing(string read, string message)
         {
             TextBox card = this.Find<TextBox>("txtPOSCardNumber");
-            Label error = this.Find<Label>("lblPOSError");
             string gateid = this.Find<TextBox>("txtGateID").Text;
-            List<string> shown = this.Run("tabPOS", () => card.Text = "DFEF6102F220", () => error.Text != "");
-            Assert.Equal("Insert Card again", error.Text);
+            List<string> shown = this.Run("tabPOS", () => card.Text = read, () => card.Text == "");
+            Assert.Equal(message, this.Find<Label>("lblPOSError").Text);
             Assert.Empty(shown);
             Assert.Equal(gateid, this.Find<TextBox>("txtGateID").Text);
         }
@@ -183,8 +185,13 @@ namespace AugustaKBSample.Tests
         // A sale made at the gateway under the username, for the Receipt Data tab to fetch.
         private string SoldAtTheGateway(string username, string field, string value)
         {
-            NameValueCollection request = GatewayTests.Keyed("", DateTime.Now.AddYears(3));
+            NameValueCollection request = new NameValueCollection();
             request["username"] = username;
+            request["password"] = "secret";
+            request["transtype"] = "SALE";
+            request["amount"] = "12.50";
+            request["expmonth"] = "12";
+            request["expyear"] = "20" + YY;
             request[field] = value;
             return Shop.Gateway.Sell(request).GateId.ToString();
         }
