@@ -342,10 +342,10 @@ namespace AugustaKBSample
             {
                 ix = ix + 8;
                 string s = response.Substring(ix);
-                ix = s.IndexOf(": ");
+                ix = s.IndexOf(":");
                 int ix1 = s.IndexOf(",");
                 int ix2 = s.IndexOf("\r");
-                if (ix2 < ix1)
+                if (ix2 >= 0 && (ix1 < 0 || ix2 < ix1))
                     ix1 = ix2;
                 ix++;
                 if (s.Substring(ix, 1) == " ")

@@ -180,6 +180,9 @@ namespace AugustaKBSample.Tests
             Assert.Contains("\"gateid\": " + this.Find<TextBox>("txtGateID").Text + ",", shown.Single());
             Assert.Contains("\"cardtype\": \"MC\"", shown[0]);
             Assert.Equal("tabReceipt", this.Find<TabControl>("tabControl1").SelectedTab.Name);
+            // The same reply on one line, without spaces, as a compact JSON reply comes.
+            string compact = Regex.Replace(shown[0], "\\s", "");
+            Assert.Equal(this.Find<TextBox>("txtGateID").Text, typeof(Form1).GetMethod("GetGateIDFromJSON", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this.form, new object[] { compact }));
         }
     
         // A sale made at the gateway under the username, for the Receipt Data tab to fetch.
