@@ -153,7 +153,7 @@ namespace AugustaKBSample
             }
             else
             {
-                switch (emvtags.ToString())
+                switch (emvtags)
                 {
                     case "DFEE25025000":
                     case "DFEE25025001":
